@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class Menu : MonoBehaviour {
 
+	public GUISkin skinMenu;
+	public Texture btn01Play, btn02Play, btn03Play, btn04Play, btn05Play, btn06Play;
+	public AudioClip clip1, clip2, clip3, clip4, clip5, clip6;
+
 	
 	
 	// Use this for initialization
