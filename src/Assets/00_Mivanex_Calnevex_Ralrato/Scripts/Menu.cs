@@ -19,27 +19,27 @@ public partial class Menu : MonoBehaviour {
 		GUI.skin = skinMenu;
 		
 		bool btn1 = GUI.Button (
-			new Rect(Screen.width*0.1f,   Screen.height*0.1f,Screen.width*0.3f, Screen.height*0.3f), 
+			new Rect(Screen.width*0.1f,   Screen.height*0.1f,Screen.width*0.25f, Screen.height*0.2f), 
 			btn01Play);
 		
 		bool btn2 = GUI.Button (
-			new Rect(Screen.width*0.35f,   Screen.height*0.1f,Screen.width*0.3f, Screen.height*0.3f), 
+			new Rect(Screen.width*0.35f,   Screen.height*0.1f,Screen.width*0.25f, Screen.height*0.2f), 
 			btn02Play);
 		
 		bool btn3 = GUI.Button (
-			new Rect(Screen.width*0.6f,   Screen.height*0.1f,Screen.width*0.3f, Screen.height*0.3f), 
+			new Rect(Screen.width*0.6f,   Screen.height*0.1f,Screen.width*0.25f, Screen.height*0.2f), 
 			btn03Play);
 		
 		bool btn4 = GUI.Button (
-			new Rect(Screen.width*0.1f,   Screen.height*0.3f,Screen.width*0.3f, Screen.height*0.3f), 
+			new Rect(Screen.width*0.1f,   Screen.height*0.3f,Screen.width*0.25f, Screen.height*0.2f), 
 			btn04Play);
 		
 		bool btn5 = GUI.Button (
-			new Rect(Screen.width*0.35f,   Screen.height*0.3f,Screen.width*0.3f, Screen.height*0.3f), 
+			new Rect(Screen.width*0.35f,   Screen.height*0.3f,Screen.width*0.25f, Screen.height*0.2f), 
 			btn05Play);
 		
 		bool btn6 = GUI.Button (
-			new Rect(Screen.width*0.6f,   Screen.height*0.3f,Screen.width*0.3f, Screen.height*0.3f), 
+			new Rect(Screen.width*0.6f,   Screen.height*0.3f,Screen.width*0.25f, Screen.height*0.2f), 
 			btn06Play);
 		
 		 
